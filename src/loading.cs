@@ -25,20 +25,13 @@ public class loading : MonoBehaviour
 	string mission8 = "Fine Job Commander, Hurry Up Commander to crush new groups .";
 	string mission9 = "Thumbs Up Commander, The terror has spread everywhere crush he biggest force of terrorists.";
 
-    /// <summary>
-    /// Counts characters, not words, so wordsPerSecond is really characters per second. At
-    /// wordCount 5 it returns the first 4 characters, and at 1 or less it returns an empty string.
-    /// </summary>
     string GetWords(string text, float wordCount)
 	{
 		float words = wordCount;
         for (int i = 0; i < text.Length; i++)
         {   
-			words--;
-			
-            // This shows the previous frame's text, because Update assigns the field only after
-            // this call returns.
-            textBox.text = textShownOnScreen;
+			if(text[i] == ' ')
+				words--;
 			if(words <= 0)
 				return text.Substring(0, i);
 		}
@@ -116,5 +109,6 @@ public class loading : MonoBehaviour
 		timeElapsed += Time.unscaledDeltaTime;
 		
 		textShownOnScreen = GetWords(fullText, timeElapsed * wordsPerSecond);
+		textBox.text = textShownOnScreen;
 	}
 }
