@@ -27,12 +27,11 @@ public class loading : MonoBehaviour
 
     string GetWords(string text, float wordCount)
 	{
-		float words = wordCount;
         for (int i = 0; i < text.Length; i++)
         {   
 			if(text[i] == ' ')
-				words--;
-			if(words <= 0)
+				wordCount--;
+			if(wordCount <= 0)
 				return text.Substring(0, i);
 		}
 		return text;
